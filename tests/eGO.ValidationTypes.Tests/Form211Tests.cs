@@ -76,8 +76,9 @@ namespace eGO.ValidationTypes.Tests
             foreach (string value in values)
             {
                 string element = ">" + value + "<";
-                Assert.True(xml.IndexOf(element, StringComparison.Ordinal) >= 0, value + " is missing");
-                Assert.Equal(xml.IndexOf(element, StringComparison.Ordinal), xml.LastIndexOf(element, StringComparison.Ordinal));
+                int first = xml.IndexOf(element, StringComparison.Ordinal);
+                Assert.True(first >= 0, value + " is missing");
+                Assert.Equal(first, xml.LastIndexOf(element, StringComparison.Ordinal));
             }
             Assert.Equal(xml, Save(Load(xml)));
         }
